@@ -19,6 +19,179 @@ namespace Talnotia.Connection.Desktop
 {
     public partial class MainForm : MetroFramework.Forms.MetroForm, IDBUpdatable
     {
+        private DBUpdater updater;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            this.updater = new DBUpdater(this);
+        }
+
+        public string ApplicationName
+        {
+            get { return this.Text; }
+        }
+
+        public Version ApplicationVersion
+        {
+            get { return typeof(MainForm).Assembly.GetName().Version; }
+        }
+
+        public Form Context
+        {
+            get { return this; }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // The developer pages start hidden; Shift+F7 and Shift+F1 show them.
+            this.tabControl.TabPages.Remove(pageSale);
+            this.tabControl.TabPages.Remove(pageConfirm);
+            this.tabControl.TabPages.Remove(pageVoid);
+            this.tabControl.TabPages.Remove(pageSettlement);
+            this.tabControl.TabPages.Remove(pageReturnTerminal);
+            this.tabControl.SelectedIndex = 0;
+            this.reloadPorts(sender);
+            this.tabControl_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Minimising hides the window to the tray; a double click on the tray icon brings it back.
+        /// </summary>
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (this.WindowState == FormWindowState.Minimized)
+            {
+                this.ShowInTaskbar = false;
+                this.notifyIcon.Visible = true;
+                this.Hide();
+            }
+        }
+
+        /// <summary>
+        /// Shows the saved settings on the status, connection, port and sale pages.
+        /// </summary>
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool confirmed = !DBUtils.CanInitialize();
+            string portName = DBUtils.ReadRegistry("AppSettings", "port_name");
+            this.statusInitializeLbl.Text = confirmed ? "Тийм" : "Үгүй";
+            this.statusInitMspLbl.Text = "Үйлчилгээ үзүүлэгч : " + DBUtils.ReadRegistry("AppSettings", "init_msp");
+            this.statusInitUserLbl.Text = "Баталгаажуулсан хэрэглэгч : " + DBUtils.ReadRegistry("AppSettings", "init_user");
+            this.statusInitDateLbl.Text = "Баталгаажуулсан огноо : " + DBUtils.ReadRegistry("AppSettings", "init_date");
+            this.statusTerminalIDLBL.Text = DBUtils.ReadRegistry("AppSettings", "terminal_id");
+            this.statusTerminalSNLbl.Text = DBUtils.ReadRegistry("AppSettings", "serial_no");
+            this.statusPortNumLbl.Text = string.IsNullOrEmpty(portName) ? "Тохируулах шаардлагатай" : portName;
+            this.statusDLLVersionLbl.Text = "DLL хувилбар : " + typeof(DBUtils).Assembly.GetName().Version;
+            this.statusDesktopVersionLbl.Text = "Програмын хувилбар : " + this.ApplicationVersion;
+            this.initStatusPic.Visible = !confirmed;
+            if (confirmed)
+            {
+                this.initStatusLabel.Text = "Холболт баталгаажсан";
+                this.initStatusLabel.ForeColor = Color.Green;
+            }
+            if (!string.IsNullOrEmpty(portName))
+            {
+                this.configStatusLabel.Text = "Портын дугаар : " + portName;
+            }
+            this.txnImgPathLbl.Text = DBUtils.ReadRegistry("AppSettings", "txn_img_path");
+        }
+
+        private void reloadPorts(object sender)
+        {
+            string[] ports = SerialPort.GetPortNames();
+            foreach (MetroComboBox combo in new MetroComboBox[] { this.initPortNumCombo, this.confPortNumCombo, this.pingComboBox, this.updatePortComboBox })
+            {
+                object selected = combo.SelectedItem;
+                combo.Items.Clear();
+                combo.Items.AddRange(ports);
+                combo.SelectedItem = selected;
+            }
+        }
+
+        private void initPortNumCombo_Click(object sender, EventArgs e)
+        {
+            this.reloadPorts(sender);
+        }
+
+        private void confPortNumCombo_Click(object sender, EventArgs e)
+        {
+            this.reloadPorts(sender);
+        }
+
+        private void sendInitBtn_Click(object sender, EventArgs e)
+        {
+            this.initMsgLabel.ForeColor = Color.Red;
+            if (string.IsNullOrEmpty(this.initContractNoTxt.Text))
+            {
+                this.initMsgLabel.Text = "Гэрээний дугаар оруулах шаардлагатай!!.";
+            }
+            else if (string.IsNullOrEmpty(this.initReqNoTxt.Text))
+            {
+                this.initMsgLabel.Text = "Хүсэлтийн дугаар оруулах шаардлагатай!!.";
+            }
+            else if (this.initPortNumCombo.SelectedItem == null)
+            {
+                this.initMsgLabel.Text = "Портын дугаар сонгох шаардлагатай!!.";
+            }
+            else
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                JObject result = DBUtils.Initialize(this.initContractNoTxt.Text, this.initReqNoTxt.Text, this.initPortNumCombo.SelectedItem.ToString());
+                if ((bool)result["status"])
+                {
+                    this.initMsgLabel.Text = "Холболт амжилттай баталгаажлаа.";
+                    this.initMsgLabel.ForeColor = Color.Green;
+                }
+                else
+                {
+                    this.initMsgLabel.Text = result["response"]["Exception"]["ErrorMessage"].ToString();
+                }
+                this.tabControl_SelectedIndexChanged(sender, e);
+                Cursor.Current = Cursors.Default;
+            }
+        }
+
+        private void configSaveBtn_Click(object sender, EventArgs e)
+        {
+            if (this.confPortNumCombo.SelectedItem == null)
+            {
+                this.configMsgLabel.Text = "Портын дугаар сонгох шаардлагатай!!.";
+                this.configMsgLabel.ForeColor = Color.Red;
+                return;
+            }
+            DBUtils.WriteRegistry("AppSettings", "port_name", this.confPortNumCombo.SelectedItem.ToString());
+            this.configMsgLabel.Text = "Портын дугаар хадгалагдлаа.";
+            this.configMsgLabel.ForeColor = Color.Green;
+            this.tabControl_SelectedIndexChanged(sender, e);
+        }
+
+        private void echoSendTile_Click(object sender, EventArgs e)
+        {
+            // Like the production echo, the test runs only once the connection is confirmed.
+            if (DBUtils.CanInitialize())
+            {
+                this.echoMsgLabel.Text = "Тест гүйлгээ хийхийн тулд Холболт баталгаажуулах үйлдлийг хийх шаардлагатай. !!";
+                this.echoMsgLabel.ForeColor = Color.Red;
+                return;
+            }
+            Cursor.Current = Cursors.WaitCursor;
+            JObject jsonRes = JObject.Parse(TalnoTiaTransaction.EchoTest("001", true));
+            JToken response = jsonRes["response"];
+            if ((bool)jsonRes["status"])
+            {
+                this.echoMsgLabel.Text = response["response_msg"].ToString();
+                this.echoMsgLabel.ForeColor = response["response_code"].ToString() == "000" ? Color.Green : Color.Red;
+            }
+            else
+            {
+                this.echoMsgLabel.Text = response["Exception"]["ErrorMessage"].ToString();
+                this.echoMsgLabel.ForeColor = Color.Red;
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Shift && e.KeyCode == Keys.F1)
@@ -141,6 +314,7 @@ namespace Talnotia.Connection.Desktop
                     data.vatps_lottery = "";
                     data.ddtd = "12345679846576354687341DD";
                     vatpsData.Add(data);
+                    data = new JsonVatpsData();
                     data.vatps_bill_amount = "101";
                     data.vatps_lottery = "BB 22222222";
                     data.ddtd = "12345679846576354687341EB";
@@ -321,7 +495,7 @@ namespace Talnotia.Connection.Desktop
             string voidCount = this.totalVoidCountTxt.Text;
             string voidAmount = this.totalVoidAmountTxt.Text;
             // The counts and amounts are sent exactly as typed, without parsing or checks here.
-            string responseTxt = TalnoTiaTransaction.Settlement(saleCount, saleAmount, voidCount, voidAmount, batchNo, true);
+            string responseTxt = TalnoTiaTransaction.Settlement(batchNo, saleCount, saleAmount, voidCount, voidAmount, true);
             DBFeedback.LantatecLineRegister(JObject.Parse(responseTxt)["response"].ToString());
             this.settlementResultTxt.Text = responseTxt;
             Cursor.Current = Cursors.Default; 
@@ -741,6 +915,7 @@ namespace Talnotia.Connection.Desktop
         {
             ImagePathForm configForm = new ImagePathForm();
             configForm.ShowDialog();
+            this.tabControl_SelectedIndexChanged(sender, e);
         }
 
         private void metroTile1_Click(object sender, EventArgs e)

@@ -188,14 +188,13 @@ namespace Talnotia.Connection.Desktop
         }
 
         /// <summary>
-        /// Enter closes without setting DialogResult, so the caller gets Cancel even after a
-        /// successful sale.
+        /// Enter does what the close tile does, so a successful sale returns OK.
         /// </summary>
         private void ProcessingForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                this.Close();
+                this.tileClose_Click(sender, e);
             }
 
         }

@@ -265,7 +265,7 @@ namespace TalnotiaService
                 }
 
 
-                programName = request.Headers.Get("program_name");
+                programName = request.Headers.Get("program-name");
                 Environment.SetEnvironmentVariable("program_name", programName);
 
                 if (request.HasEntityBody)
