@@ -1603,6 +1603,7 @@ namespace Talnotia.Connection.Desktop
             this.confirmTile.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.confirmTile.UseSelectable = true;
             this.confirmTile.UseStyleColors = true;
+            this.confirmTile.Click += new System.EventHandler(this.confirmTile_Click);
             // 
             // metroLabel23
             // 
