@@ -88,9 +88,10 @@ namespace Talnotia.Bridge.Service
             Bitmap receipt = new Bitmap(360, 50 + response.Count * 22);
             using (Graphics graphics = Graphics.FromImage(receipt))
             using (Font font = new Font(FontFamily.GenericSansSerif, 10))
+            using (Font title = new Font(font, FontStyle.Bold))
             {
                 graphics.Clear(Color.White);
-                graphics.DrawString("Talnotia", new Font(font, FontStyle.Bold), Brushes.Black, 10, 10);
+                graphics.DrawString("Talnotia", title, Brushes.Black, 10, 10);
                 int y = 40;
                 foreach (JProperty field in response.Properties())
                 {
