@@ -120,7 +120,7 @@ namespace Talnotia.Bridge.Service
         /// <summary>
         /// With configured, updates the pin pad on the saved port whose serial number the connection
         /// confirmation recorded; otherwise the one on portName with serialNo. The response is the pin pad's
-        /// message with its new version.
+        /// message.
         /// </summary>
         public static JObject PinPadUpdate(bool configured, string serialNo, string portName)
         {

@@ -7,6 +7,7 @@ dotnet build Talnotia.sln
 export MONO_REGISTRY_PATH=${MONO_REGISTRY_PATH:-/tmp/talnotia-registry}
 bash stubs/start.sh
 export LD_PRELOAD=$PWD/stubs/PinPad/libptyioctl.so
+rm -f /tmp/talnotia-service.lock
 mono-service --no-daemon -l:/tmp/talnotia-service.lock 002_TalnotiaService/bin/Debug/net48/TalnotiaService.exe > /tmp/talnotia-service.log 2>&1 &
 # The service stops its listener only when its process ends.
 trap "kill -9 $! 2>/dev/null; bash stubs/stop.sh" EXIT

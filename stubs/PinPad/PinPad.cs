@@ -250,7 +250,7 @@ namespace PinPad
                     {
                         version = updateVersion;
                     }
-                    return Result(same ? "000" : "104", same ? "Шинэчлэл амжилттай" : "Сериал дугаар таарахгүй байна", "version", version);
+                    return Result(same ? "000" : "104", same ? "Шинэчлэл амжилттай, хувилбар " + version : "Сериал дугаар таарахгүй байна", "version", version);
                 default:
                     return null;
             }
