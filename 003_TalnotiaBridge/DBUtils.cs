@@ -18,7 +18,7 @@ namespace Talnotia.Bridge.Service
     {
         private static readonly object logLock = new object();
 
-        public static string LogPath
+        private static string LogPath
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Talnotia", "talnotia.log"); }
         }
