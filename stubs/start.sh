@@ -6,6 +6,7 @@
 set -e
 cd "$(dirname "$0")"
 pids=/tmp/talnotia-stubs.pids
+bash stop.sh
 gcc -shared -fPIC -o PinPad/libptyioctl.so PinPad/ptyioctl.c -ldl
 socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link=/dev/ttyUSB1 &
 echo $! > $pids
