@@ -12,10 +12,10 @@ namespace Talnotia.Bridge.Service.DBExceptions
         /// The message is the error map's text for the code, unless the pin pad or the backend gave its own.
         /// </summary>
         public DBTransactionException(string code, string message = null)
-            : base(code + ": " + (message ?? DBConstants.DBErrorCodeMap[code]))
+            : base(message ?? DBConstants.DBErrorCodeMap[code])
         {
             error_code = code;
-            error_msg = message ?? DBConstants.DBErrorCodeMap[code];
+            error_msg = Message;
         }
 
         public JObject ToJson()

@@ -314,7 +314,7 @@ namespace Talnotia.Bridge.Service
             }
             catch (DBTransactionException ex)
             {
-                WriteLog(ex.Message, EventLogEntryType.Error);
+                WriteLog(ex.error_code + ": " + ex.error_msg, EventLogEntryType.Error);
                 return new JObject(new JProperty("status", false), new JProperty("response", ex.ToJson()));
             }
         }

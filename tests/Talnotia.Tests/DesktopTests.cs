@@ -26,11 +26,6 @@ namespace Talnotia.Tests
             Ui.Get<MetroComboBox>(form, combo).SelectedItem = item;
         }
 
-        private static void Type(MainForm form, string textBox, string text)
-        {
-            Ui.Get<Control>(form, textBox).Text = text;
-        }
-
         [Fact]
         public void StartsOnTheStatusPageAndMinimisesToTheTray()
         {
@@ -104,10 +99,10 @@ namespace Talnotia.Tests
             {
                 using (MainForm form = Open())
                 {
-                    Type(form, "initContractNoTxt", "100200");
+                    Ui.Type(form, "initContractNoTxt", "100200");
                     Ui.Click(form, "sendInitBtn");
                     Assert.Equal("Хүсэлтийн дугаар оруулах шаардлагатай!!.", Ui.Text(form, "initMsgLabel"));
-                    Type(form, "initReqNoTxt", "9999");
+                    Ui.Type(form, "initReqNoTxt", "9999");
                     Ui.Click(form, "sendInitBtn");
                     Assert.Equal("Портын дугаар сонгох шаардлагатай!!.", Ui.Text(form, "initMsgLabel"));
 
@@ -116,7 +111,7 @@ namespace Talnotia.Tests
                     Assert.Contains("9999", Ui.Text(form, "initMsgLabel"));
                     Assert.True(DBUtils.CanInitialize());
 
-                    Type(form, "initReqNoTxt", "5001");
+                    Ui.Type(form, "initReqNoTxt", "5001");
                     Ui.Click(form, "sendInitBtn");
                     Assert.Equal("Холболт амжилттай баталгаажлаа.", Ui.Text(form, "initMsgLabel"));
                     Assert.False(DBUtils.CanInitialize());
@@ -182,10 +177,10 @@ namespace Talnotia.Tests
                     Assert.Equal("Pin Pad ийн сериал дугаар оруулах шаардлагатай!!!", Ui.Text(form, "pingResTxt"));
                     Select(form, "updatePortComboBox", Ui.Port);
                     Label result = Ui.Get<Label>(form, "pingLbl");
-                    Type(form, "txtSerialNum", "PP00000000");
+                    Ui.Type(form, "txtSerialNum", "PP00000000");
                     Ui.Click(form, "updatePinPadTile");
                     Assert.Equal(System.Drawing.Color.Red, result.ForeColor);
-                    Type(form, "txtSerialNum", Ui.SerialNo);
+                    Ui.Type(form, "txtSerialNum", Ui.SerialNo);
                     Ui.Click(form, "updatePinPadTile");
                     Assert.Equal(System.Drawing.Color.Green, result.ForeColor);
                     Assert.NotEqual(Ui.Text(form, "pingResTxt"), "");
@@ -317,10 +312,10 @@ namespace Talnotia.Tests
                     Ui.Settings(Ui.Port, true);
                     Ui.Click(form, "feedBackSendTile");
                     Assert.Equal("Та илгээх санал, хүсэлтээ бичнэ үү!", Ui.Text(form, "feedBackMsgLabel"));
-                    Type(form, "feedBackTxt", msg);
+                    Ui.Type(form, "feedBackTxt", msg);
                     Ui.Click(form, "feedBackSendTile");
                     Assert.Equal("Тантай холбогдох утасны дугаар оруулах шаардлагатай.", Ui.Text(form, "feedBackMsgLabel"));
-                    Type(form, "phone_num_txt", "99112233");
+                    Ui.Type(form, "phone_num_txt", "99112233");
                     Ui.Click(form, "feedBackSendTile");
                     Assert.Equal("Таны санал, хүсэлт амжилттай илгээгдлээ.", Ui.Text(form, "feedBackMsgLabel"));
                 }

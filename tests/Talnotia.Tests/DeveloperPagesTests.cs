@@ -27,11 +27,6 @@ namespace Talnotia.Tests
             });
         }
 
-        private static void Type(MainForm form, string textBox, string text)
-        {
-            Ui.Get<Control>(form, textBox).Text = text;
-        }
-
         private static JObject Result(MainForm form, string textBox)
         {
             return JObject.Parse(Ui.Text(form, textBox));
@@ -43,12 +38,12 @@ namespace Talnotia.Tests
             string stamp = DBUtils.getTimestamp();
             OnPages(form =>
             {
-                Type(form, "saleAmountTxt", "25");
+                Ui.Type(form, "saleAmountTxt", "25");
                 Ui.Click(form, "saleSaleBtn");
                 Assert.Equal("Гүйлгээний дугаар оруулах шаардлагатай!!.", Ui.Text(form, "metroLabel1"));
 
-                Type(form, "saleBDRefTxt", "V" + stamp + "2");
-                Type(form, "saleVatpsBillTypeTxt", "1");
+                Ui.Type(form, "saleBDRefTxt", "V" + stamp + "2");
+                Ui.Type(form, "saleVatpsBillTypeTxt", "1");
                 Ui.Click(form, "saleSaleBtn");
                 JObject sale = Result(form, "saleResponseTxt");
                 Assert.True((bool)sale["status"]);
@@ -57,8 +52,8 @@ namespace Talnotia.Tests
                 JObject detail = JObject.Parse(TalnoTiaTransaction.SettlementDetail(false));
                 Assert.Contains(detail["response"]["transactions"], t => t["trace_no"].ToString() == sale["response"]["trace_no"].ToString() && (bool)t["confirmed"]);
 
-                Type(form, "saleBDRefTxt", "C" + stamp);
-                Type(form, "saleVatpsBillTypeTxt", "0");
+                Ui.Type(form, "saleBDRefTxt", "C" + stamp);
+                Ui.Type(form, "saleVatpsBillTypeTxt", "0");
                 Ui.Click(form, "saleSaleBtn");
                 Assert.Contains(Ui.Held("lines"), l => l["db_ref_no"].ToString() == "C" + stamp && l["completed"] != null && l["ddtd"].ToString() == "DDTD MAIN_FORM");
 
@@ -73,8 +68,8 @@ namespace Talnotia.Tests
             JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("40", "B" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
-                Type(form, "confirmRefNoTxt", sale["response"]["db_ref_no"].ToString());
-                Type(form, "confirmTraceNoTxt", sale["response"]["trace_no"].ToString());
+                Ui.Type(form, "confirmRefNoTxt", sale["response"]["db_ref_no"].ToString());
+                Ui.Type(form, "confirmTraceNoTxt", sale["response"]["trace_no"].ToString());
                 Ui.Click(form, "confirmTile");
                 Assert.Equal("000", Result(form, "confirmResultTxt")["response"]["response_code"].ToString());
                 Ui.Click(form, "tileBonusCard");
@@ -92,10 +87,10 @@ namespace Talnotia.Tests
             JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("15", "W" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
-                Type(form, "voidDBRefTxt", sale["response"]["db_ref_no"].ToString());
+                Ui.Type(form, "voidDBRefTxt", sale["response"]["db_ref_no"].ToString());
                 Ui.Click(form, "tileVoid");
                 Assert.Equal("Trace Number оруулах шаардлагатай!!.", Ui.Text(form, "voidMsgLabel"));
-                Type(form, "voidTraceNotxt", sale["response"]["trace_no"].ToString());
+                Ui.Type(form, "voidTraceNotxt", sale["response"]["trace_no"].ToString());
                 Ui.Click(form, "tileVoid");
                 Assert.Equal("000", Result(form, "voidResponseTxt")["response"]["response_code"].ToString());
                 Ui.Click(form, "tileVoid");
@@ -103,13 +98,13 @@ namespace Talnotia.Tests
 
                 Ui.Click(form, "settlementDetailBtn");
                 JToken batch = Result(form, "settlementResultTxt")["response"];
-                Type(form, "totalSaleCountTxt", batch["sale_count"].ToString());
-                Type(form, "totalSaleAmountTxt", batch["sale_total"].ToString());
-                Type(form, "totalVoidCountTxt", batch["void_count"].ToString());
-                Type(form, "totalVoidAmountTxt", "0");
+                Ui.Type(form, "totalSaleCountTxt", batch["sale_count"].ToString());
+                Ui.Type(form, "totalSaleAmountTxt", batch["sale_total"].ToString());
+                Ui.Type(form, "totalVoidCountTxt", batch["void_count"].ToString());
+                Ui.Type(form, "totalVoidAmountTxt", "0");
                 Ui.Click(form, "settlementTile");
                 Assert.Equal("95", Result(form, "settlementResultTxt")["response"]["response_code"].ToString());
-                Type(form, "totalVoidAmountTxt", batch["void_total"].ToString());
+                Ui.Type(form, "totalVoidAmountTxt", batch["void_total"].ToString());
                 Ui.Click(form, "settlementTile");
                 Assert.Equal("000", Result(form, "settlementResultTxt")["response"]["response_code"].ToString());
             });

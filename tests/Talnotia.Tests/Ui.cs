@@ -81,6 +81,11 @@ namespace Talnotia.Tests
             return Get<Control>(form, name).Text;
         }
 
+        public static void Type(object form, string name, string text)
+        {
+            Get<Control>(form, name).Text = text;
+        }
+
         public static void Click(object form, string name)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(form, name), new object[] { EventArgs.Empty });
