@@ -1,4 +1,5 @@
-// Stand-in for the bank's backend and the program-update server (spec section 2); state lives in memory only.
+// Stand-in for the bank's backend (contract checks, Lantatec/Dtb transaction lines, log upload) and the
+// program-update server (latest version and release file); state lives in memory only.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,5 @@
-// Stand-in for the card pin-pad device on a serial line: answers the bridge's frames over a pty (see spec section 1).
+// Stand-in for the card pin-pad device on a serial line: answers the bridge's frames (STX, terminal type, flag,
+// 2-byte length, type byte + JSON, ETX, XOR check) over a pty with the device's sales, voids, settlement and updates.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -184,7 +185,7 @@ namespace PinPad
                 case 's':
                     if (!(amount > 0))
                     {
-                        return Result("100", "Гүйлгээний дүн буруу");
+                        return Result("100", "Гүйлгээний дүн буруу", "db_ref_no", req["db_ref_no"], "amount", req["amount"]);
                     }
                     int n = nextTrace++;
                     txn = new Txn { TraceNo = n.ToString("D6"), DbRefNo = Str(req, "db_ref_no"), Amount = amount.Value,

@@ -211,18 +211,21 @@ namespace Talnotia.Tests
                     Assert.NotNull(Ui.Get<PictureBox>(form, "saleResultPic").Image);
                     Assert.Single(Directory.GetFiles(folder, "*.png"));
 
-                    // A declined sale shows red and keeps the amount; Enter closes the dialog as the close tile does.
+                    // A declined sale shows the pin pad's message in red, keeps the amount and is registered;
+                    // Enter closes the dialog as the close tile does.
                     Ui.Click(form, "zeroTile");
-                    System.Drawing.Color shown = System.Drawing.Color.Empty;
+                    Label shown = null;
                     Ui.OnDialog(dialog =>
                     {
-                        if (Ui.Get<Control>(dialog, "tileClose").Visible && shown.IsEmpty)
+                        if (Ui.Get<Control>(dialog, "tileClose").Visible && shown == null)
                         {
-                            shown = Ui.Get<Label>(dialog, "saleResultLbl").ForeColor;
+                            shown = Ui.Get<Label>(dialog, "saleResultLbl");
                             Ui.Key(dialog, Keys.Enter);
                         }
                     }, () => Ui.Click(form, "saleButton"));
-                    Assert.Equal(System.Drawing.Color.Red, shown);
+                    Assert.Equal("Гүйлгээний дүн буруу", shown.Text);
+                    Assert.Equal(System.Drawing.Color.Red, shown.ForeColor);
+                    Assert.Contains(Ui.Held("lines"), l => (string)l["response_code"] == "100" && (string)l["path"] == "lantatec");
                     Assert.Equal("0", Ui.Text(form, "saleAmountText"));
                     Assert.Null(Ui.Get<PictureBox>(form, "saleResultPic").Image);
                 }

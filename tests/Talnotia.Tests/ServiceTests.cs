@@ -32,10 +32,10 @@ namespace Talnotia.Tests
             return answer["response"]["Exception"]["ErrorCode"].ToString();
         }
 
-        private static JObject Sale(string dbRefNo)
+        private static JObject Sale(string dbRefNo, string amount = "30")
         {
             Ui.Settings(Ui.Port, true);
-            return Call("doSaleTransaction", new JObject(new JProperty("amount", "30"), new JProperty("db_ref_no", dbRefNo), new JProperty("vatps_bill_type", "1")));
+            return Call("doSaleTransaction", new JObject(new JProperty("amount", amount), new JProperty("db_ref_no", dbRefNo), new JProperty("vatps_bill_type", "1")));
         }
 
         [Fact]
@@ -48,6 +48,15 @@ namespace Talnotia.Tests
             Assert.Null(sale["response"]["_id"]);
             Assert.Null(sale["response"]["reader_id"]);
             Assert.Contains(Ui.Held("lines"), l => l["db_ref_no"].ToString() == dbRefNo && l["path"].ToString() == "dtb" && l["program_name"].ToString() == "Shop POS");
+        }
+
+        [Fact]
+        public void DeclinedSaleIsAnsweredAndTheServiceGoesOn()
+        {
+            JObject declined = Sale("S" + DBUtils.getTimestamp(), "0");
+            Assert.True((bool)declined["status"]);
+            Assert.Equal("100", declined["response"]["response_code"].ToString());
+            Assert.Equal("000", Sale("S" + DBUtils.getTimestamp())["response"]["response_code"].ToString());
         }
 
         [Fact]
