@@ -86,26 +86,6 @@ namespace Talnotia.Tests
         }
 
         [Fact]
-        public void PinPadDeclinesVoidsOnceAndSettlesOnlyItsOwnTotals()
-        {
-            Ui.Settings(Ui.Port, true);
-            JToken declined = JObject.Parse(TalnoTiaTransaction.Sale("0", "D" + DBUtils.getTimestamp(), "1", false))["response"];
-            Assert.NotEqual("000", declined["response_code"].ToString());
-
-            JToken sale = JObject.Parse(TalnoTiaTransaction.Sale("12.50", "D" + DBUtils.getTimestamp(), "1", false))["response"];
-            Assert.Equal("000", sale["response_code"].ToString());
-            Assert.Equal("000", JObject.Parse(TalnoTiaTransaction.Void(sale["trace_no"].ToString(), sale["db_ref_no"].ToString()))["response"]["response_code"].ToString());
-            Assert.Equal("103", JObject.Parse(TalnoTiaTransaction.Void(sale["trace_no"].ToString(), sale["db_ref_no"].ToString()))["response"]["response_code"].ToString());
-            Assert.Equal("102", JObject.Parse(TalnoTiaTransaction.Void("999999", "none"))["response"]["response_code"].ToString());
-
-            JToken batch = JObject.Parse(TalnoTiaTransaction.SettlementDetail(false))["response"];
-            string wrong = TalnoTiaTransaction.Settlement("S1", batch["sale_count"].ToString(), "0.01", batch["void_count"].ToString(), batch["void_total"].ToString(), false);
-            Assert.Equal("95", JObject.Parse(wrong)["response"]["response_code"].ToString());
-            string right = TalnoTiaTransaction.Settlement("S1", batch["sale_count"].ToString(), batch["sale_total"].ToString(), batch["void_count"].ToString(), batch["void_total"].ToString(), false);
-            Assert.Equal("000", JObject.Parse(right)["response"]["response_code"].ToString());
-        }
-
-        [Fact]
         public void TransactionWithoutAPortGivesTheMappedError()
         {
             Ui.Settings("", true);

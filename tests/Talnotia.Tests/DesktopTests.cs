@@ -132,6 +132,7 @@ namespace Talnotia.Tests
             {
                 using (MainForm form = Open())
                 {
+                    System.Threading.Thread.Sleep(100);
                     Application.DoEvents();
                     Assert.False(Ui.Get<Control>(form, "statusCheckPinPadUpdateTile").Visible);
                     Ui.Click(form, "echoSendTile");

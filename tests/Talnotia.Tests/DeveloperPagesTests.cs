@@ -65,6 +65,7 @@ namespace Talnotia.Tests
         [Fact]
         public void ConfirmPageConfirmsReadsTheBonusCardAndSendsTheCashSale()
         {
+            Ui.Settings(Ui.Port, true);
             JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("40", "B" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
@@ -84,6 +85,7 @@ namespace Talnotia.Tests
         [Fact]
         public void VoidPageVoidsOnceAndSettlementNeedsTheBatchTotals()
         {
+            Ui.Settings(Ui.Port, true);
             JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("15", "W" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
