@@ -166,11 +166,15 @@ namespace Talnotia.Bridge.Service
             }
         }
 
+        // Mono's registry can give null when two threads open the same key at once (a sale's worker and the status timer).
+        private static readonly object registryLock = new object();
+
         /// <summary>
         /// The settings live under HKLM\SOFTWARE\Talnotia\{key}, where both the desktop and the service read them.
         /// </summary>
         public static string ReadRegistry(string key, string name)
         {
+            lock (registryLock)
             using (RegistryKey settings = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Talnotia\" + key))
             {
                 return settings == null ? null : settings.GetValue(name) as string;
@@ -179,6 +183,7 @@ namespace Talnotia.Bridge.Service
 
         public static void WriteRegistry(string key, string name, string value)
         {
+            lock (registryLock)
             using (RegistryKey settings = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Talnotia\" + key))
             {
                 settings.SetValue(name, value);
