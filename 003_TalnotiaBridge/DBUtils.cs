@@ -17,6 +17,8 @@ namespace Talnotia.Bridge.Service
     public class DBUtils
     {
         private static readonly object logLock = new object();
+        // Mono's registry can give null when two threads open the same key at once (a sale's worker and the status timer).
+        private static readonly object registryLock = new object();
 
         private static string LogPath
         {
@@ -165,9 +167,6 @@ namespace Talnotia.Bridge.Service
                 return new JObject(new JProperty("status", false), new JProperty("error_msg", ex.error_msg));
             }
         }
-
-        // Mono's registry can give null when two threads open the same key at once (a sale's worker and the status timer).
-        private static readonly object registryLock = new object();
 
         /// <summary>
         /// The settings live under HKLM\SOFTWARE\Talnotia\{key}, where both the desktop and the service read them.

@@ -65,10 +65,9 @@ namespace Talnotia.Tests
         [Fact]
         public void ConfirmPageConfirmsReadsTheBonusCardAndSendsTheCashSale()
         {
-            Ui.Settings(Ui.Port, true);
-            JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("40", "B" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
+                JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("40", "B" + DBUtils.getTimestamp(), "1", false));
                 Ui.Type(form, "confirmRefNoTxt", sale["response"]["db_ref_no"].ToString());
                 Ui.Type(form, "confirmTraceNoTxt", sale["response"]["trace_no"].ToString());
                 Ui.Click(form, "confirmTile");
@@ -85,10 +84,9 @@ namespace Talnotia.Tests
         [Fact]
         public void VoidPageVoidsOnceAndSettlementNeedsTheBatchTotals()
         {
-            Ui.Settings(Ui.Port, true);
-            JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("15", "W" + DBUtils.getTimestamp(), "1", false));
             OnPages(form =>
             {
+                JObject sale = JObject.Parse(TalnoTiaTransaction.Sale("15", "W" + DBUtils.getTimestamp(), "1", false));
                 Ui.Type(form, "voidDBRefTxt", sale["response"]["db_ref_no"].ToString());
                 Ui.Click(form, "tileVoid");
                 Assert.Equal("Trace Number оруулах шаардлагатай!!.", Ui.Text(form, "voidMsgLabel"));
