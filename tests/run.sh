@@ -9,7 +9,10 @@ bash stubs/start.sh
 export LD_PRELOAD=$PWD/stubs/PinPad/libptyioctl.so
 rm -f /tmp/talnotia-service.lock
 mono-service --no-daemon -l:/tmp/talnotia-service.lock 002_TalnotiaService/bin/Debug/net48/TalnotiaService.exe > /tmp/talnotia-service.log 2>&1 &
-# The service stops its listener only when its process ends.
-trap "kill -9 $! 2>/dev/null; bash stubs/stop.sh" EXIT
+service=$!
+trap "kill -9 $service 2>/dev/null || true; bash stubs/stop.sh" EXIT
 for i in $(seq 100); do curl -s -d '{}' http://localhost:27028/ > /dev/null && break; sleep 0.1; done
 xvfb-run -a -s "-screen 0 1024x768x24" bash -c 'openbox & dotnet test Talnotia.sln --no-build'
+# Stopping the service as a service manager does (SIGTERM) must end its process within 10 s.
+kill $service
+timeout 10 tail --pid=$service -f /dev/null

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Configuration.Install;
 using System.Diagnostics;
 using System.IO;
@@ -22,6 +23,7 @@ namespace TalnotiaService
         private System.ComponentModel.IContainer components = null;
 		private Boolean RunThread = true;
         private System.Threading.Timer syncTimer;
+        private HttpListener listener;
 
         public TalnotiaService()
         {
@@ -122,7 +124,7 @@ namespace TalnotiaService
 				return false;
 			}
 
-            var is_vatps = saleParams.vatps_bill_type.ToString();
+            var is_vatps = saleParams.vatps_bill_type;
             if (is_vatps != "1" && is_vatps != "3") {
                 ValueErrorResponse("vatps_bill_type", response);
                 return false; 
@@ -212,7 +214,7 @@ namespace TalnotiaService
 
         public void StartMe()
         {
-			HttpListener listener = new HttpListener();
+			listener = new HttpListener();
 
 			listener.Prefixes.Add("http://localhost:27028/");
 			listener.Prefixes.Add("http://127.0.0.1:27028/");
@@ -233,6 +235,8 @@ namespace TalnotiaService
             ).ToString();
 
             string programName = "";
+            // Only web pages of these origins may call the service from a browser.
+            string[] allowedOrigins = (ConfigurationManager.AppSettings["allowed_origins"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             System.Threading.TimerCallback syncCallback = new System.Threading.TimerCallback((object state) =>
             {
@@ -243,13 +247,32 @@ namespace TalnotiaService
 
             while (RunThread)
             {
-                HttpListenerContext context = listener.GetContext();
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (HttpListenerException) when (!RunThread)
+                {
+                    break;
+                }
                 HttpListenerRequest request = context.Request;
 
                 HttpListenerResponse response = context.Response;
 
+                string origin = request.Headers.Get("Origin");
+                if (origin != null && !allowedOrigins.Contains(origin))
+                {
+                    response.StatusCode = 403;
+                    response.Close();
+                    continue;
+                }
+
                 if(request.HttpMethod == "OPTIONS"){
-                    response.AppendHeader("Access-Control-Allow-Origin", "*");
+                    if (origin != null)
+                    {
+                        response.AppendHeader("Access-Control-Allow-Origin", origin);
+                    }
                     response.AppendHeader("Access-Control-Allow-Methods", "POST");
                     response.AppendHeader("Access-Control-Allow-Headers", "Authorization,Content-Type,Accept,Origin,User-Agent,DNT,Cache-Control,X-Mx-ReqToken,Keep-Alive,X-Requested-With,If-Modified-Since,program-name");
 
@@ -294,7 +317,7 @@ namespace TalnotiaService
 
                     string responseString = "";
 
-                    if (requestJson["service_name"] != null && requestJson["service_params"] != null)
+                    if (requestJson["service_name"] != null && requestJson["service_params"] is JObject)
                     {
                         var serviceName = requestJson["service_name"].ToString();
                         var serviceParams = requestJson["service_params"].ToString();
@@ -493,6 +516,10 @@ namespace TalnotiaService
                         ReturnResponse(response, responseString, false);
                     }
                 }
+                else
+                {
+                    response.Close();
+                }
             }
         }
 
@@ -514,6 +541,8 @@ namespace TalnotiaService
         protected override void OnStop()
         {
             RunThread = false;
+            syncTimer.Dispose();
+            listener.Close();
             base.OnStop();
         }
 

@@ -99,6 +99,7 @@ namespace Talnotia.Tests
             JObject billType = Call("doSaleTransaction", new JObject(new JProperty("amount", "1"), new JProperty("db_ref_no", "1"), new JProperty("vatps_bill_type", "2")));
             Assert.Equal("E018", ErrorCode(billType));
             Assert.Contains("vatps_bill_type", billType["response"]["Exception"]["ErrorMessage"].ToString());
+            Assert.Equal("E018", ErrorCode(Call("doSaleTransaction", new JObject(new JProperty("amount", "1"), new JProperty("db_ref_no", "1"), new JProperty("vatps_bill_type", null)))));
             Assert.Contains("ddtd", Call("confirmSaleCompleted", new JObject(new JProperty("db_ref_no", "1"), new JProperty("trace_no", "1")))["response"]["Exception"]["ErrorMessage"].ToString());
             Assert.Contains("vatps_bill_amount", Call("confirmSaleCompleted", new JObject(new JProperty("db_ref_no", "1"), new JProperty("trace_no", "1"), new JProperty("ddtd", "D"), new JProperty("is_vatps", "1")))["response"]["Exception"]["ErrorMessage"].ToString());
             Assert.Contains("vatps_data[0].vatps_bill_amount", Call("confirmSaleCompleted", new JObject(new JProperty("db_ref_no", "1"), new JProperty("trace_no", "1"), new JProperty("is_vatps", "1"),
@@ -113,13 +114,26 @@ namespace Talnotia.Tests
             Assert.Equal("E016", ErrorCode(Post("not json")));
             Assert.Equal("E098", ErrorCode(Call("refund", new JObject())));
             Assert.Equal("E099", ErrorCode(Post("{\"service_name\":\"voidTransaction\"}")));
+            Assert.Equal("E099", ErrorCode(Post("{\"service_name\":\"voidTransaction\",\"service_params\":null}")));
 
             HttpWebRequest preflight = (HttpWebRequest)WebRequest.Create("http://localhost:27028/");
             preflight.Method = "OPTIONS";
             using (WebResponse answer = preflight.GetResponse())
             {
-                Assert.Equal("*", answer.Headers["Access-Control-Allow-Origin"]);
                 Assert.Contains("program-name", answer.Headers["Access-Control-Allow-Headers"]);
+            }
+
+            // A web page of an origin that allowed_origins does not name may neither ask nor sell.
+            preflight = (HttpWebRequest)WebRequest.Create("http://localhost:27028/");
+            preflight.Method = "OPTIONS";
+            preflight.Headers["Origin"] = "http://shop.example";
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)Assert.Throws<WebException>(() => preflight.GetResponse()).Response).StatusCode);
+            using (WebClient page = new WebClient())
+            {
+                page.Headers["Origin"] = "http://shop.example";
+                string sale = new JObject(new JProperty("service_name", "doSaleTransaction"), new JProperty("service_params",
+                    new JObject(new JProperty("amount", "5"), new JProperty("db_ref_no", "O1"), new JProperty("vatps_bill_type", "1")))).ToString();
+                Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)Assert.Throws<WebException>(() => page.UploadString("http://localhost:27028/", sale)).Response).StatusCode);
             }
         }
     }
