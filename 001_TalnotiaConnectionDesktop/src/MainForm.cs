@@ -755,7 +755,7 @@ namespace Talnotia.Connection.Desktop
         private void checkAmountChange(string num)
         {
             string nowTxt = this.saleAmountText.Text;
-            nowTxt.Replace(",", "");
+            nowTxt = nowTxt.Replace(",", "");
             int nowLoc = this.saleAmountText.SelectionStart;
             int nowLength = this.saleAmountText.SelectionLength;
             // When a point is present, digits are always appended at the end whatever the caret

@@ -92,9 +92,9 @@ namespace Talnotia.Connection.Desktop
                     new JProperty("ddtd", data["db_ref_no"]),
                     new JProperty("ebarimt_data", null)).ToString());
             }
-            // The response is replaced with the trimmed data only when it carried an _id;
-            // otherwise jsonRes keeps its parsed response.
-            if(data.Property("_id") != null){
+            // The response of a sale that stands is replaced with the trimmed data only when it
+            // carried an _id; otherwise jsonRes keeps its parsed response or the E005 error.
+            if((Boolean)jsonRes["status"] == true && data.Property("_id") != null){
                 data.Property("_id").Remove();
                 jsonRes["response"] = data;
             }
@@ -105,8 +105,13 @@ namespace Talnotia.Connection.Desktop
             Spinner.Visible = false;
             saleResultLbl.Visible = true;
             
-            // Runs on the UI thread after DoWork; e.Error is not checked, so jsonRes must have
-            // been set there.
+            // Runs on the UI thread after DoWork. A sale that threw (e.Error) left no jsonRes, so it
+            // is shown as failed.
+            if (jsonRes == null)
+            {
+                DBUtils.WriteLog("SALE ERROR : " + e.Error.ToString(), EventLogEntryType.Error);
+                jsonRes = new JObject(new JProperty("status", false), new JProperty("response", new DBTransactionException("E003").ToJson()));
+            }
             JObject response = JObject.Parse(jsonRes["response"].ToString());
 
             if ((Boolean)jsonRes["status"])
@@ -188,11 +193,11 @@ namespace Talnotia.Connection.Desktop
         }
 
         /// <summary>
-        /// Enter does what the close tile does, so a successful sale returns OK.
+        /// Once the sale has done, Enter does what the close tile does, so a successful sale returns OK.
         /// </summary>
         private void ProcessingForm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && tileClose.Visible)
             {
                 this.tileClose_Click(sender, e);
             }

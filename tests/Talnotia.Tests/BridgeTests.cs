@@ -17,7 +17,7 @@ namespace Talnotia.Tests
     /// </summary>
     public class BridgeTests
     {
-        private const string Near = "/dev/ttyUSB8";
+        internal const string Near = "/dev/ttyUSB8";
         private const string Far = "/dev/ttyUSB9";
 
         [Fact]
@@ -32,9 +32,10 @@ namespace Talnotia.Tests
         }
 
         /// <summary>
-        /// Sends a ping on a serial pair of its own whose far end reads the frame and answers with reply.
+        /// Runs test with a serial pair of its own: the bridge opens Near, and device plays the pin pad on the far
+        /// end with its input and output streams.
         /// </summary>
-        private static DBTransactionException Refused(byte[] reply, int timeout)
+        internal static void OnSerialPair(Action<FileStream, FileStream> device, Action test)
         {
             File.Delete(Near);
             File.Delete(Far);
@@ -46,24 +47,16 @@ namespace Talnotia.Tests
                     {
                         Thread.Sleep(50);
                     }
-                    byte[] appData = DBUtils.PreparePingAppData();
-                    byte[] cmdData = DBUtils.prepareTxnData(appData, DBUtils.prepareMsgData(appData, 112), 2, false);
-                    Task device = Task.Run(() =>
+                    Task played = Task.Run(() =>
                     {
                         using (FileStream input = new FileStream(Far, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1))
                         using (FileStream output = new FileStream(Far, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
                         {
-                            for (int i = 0; i < cmdData.Length; i++)
-                            {
-                                input.ReadByte();
-                            }
-                            output.Write(reply, 0, reply.Length);
-                            output.Flush();
+                            device(input, output);
                         }
                     });
-                    DBTransactionException refused = Assert.Throws<DBTransactionException>(() => DBUtils.SendCmdToTerminal(cmdData, Near, true, null, timeout));
-                    device.Wait(5000);
-                    return refused;
+                    test();
+                    played.Wait(5000);
                 }
                 finally
                 {
@@ -72,6 +65,26 @@ namespace Talnotia.Tests
                     socat.WaitForExit();
                 }
             }
+        }
+
+        /// <summary>
+        /// Sends a ping to a far end that reads the frame and answers with reply.
+        /// </summary>
+        private static DBTransactionException Refused(byte[] reply, int timeout)
+        {
+            byte[] appData = DBUtils.PreparePingAppData();
+            byte[] cmdData = DBUtils.prepareTxnData(appData, DBUtils.prepareMsgData(appData, 112), 2, false);
+            DBTransactionException refused = null;
+            OnSerialPair((input, output) =>
+            {
+                for (int i = 0; i < cmdData.Length; i++)
+                {
+                    input.ReadByte();
+                }
+                output.Write(reply, 0, reply.Length);
+                output.Flush();
+            }, () => refused = Assert.Throws<DBTransactionException>(() => DBUtils.SendCmdToTerminal(cmdData, Near, true, null, timeout)));
+            return refused;
         }
 
         [Fact]

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Newtonsoft.Json.Linq;
@@ -253,6 +255,63 @@ namespace Talnotia.Tests
                     Assert.NotNull(Ui.Get<PictureBox>(form, "saleResultPic").Image);
                 }
             });
+        }
+
+        /// <summary>
+        /// Sells 7 on the keypad and gives the text that the dialog shows when it has done, after pressing Enter
+        /// once while the sale runs (then running is set) and once when it has done. Any other dialog, such as an
+        /// unhandled error's, and a sale dialog that has not done in 10 s are closed.
+        /// </summary>
+        private static string SaleShown(ManualResetEvent running)
+        {
+            string shown = null;
+            int ticks = 0;
+            using (MainForm form = Open())
+            {
+                Ui.Click(form, "sevenTile");
+                Ui.OnDialog(dialog =>
+                {
+                    if (!(dialog is ProcessingForm) || ++ticks > 50)
+                    {
+                        dialog.Close();
+                    }
+                    else if (!running.WaitOne(0))
+                    {
+                        Ui.Key(dialog, Keys.Enter);
+                        running.Set();
+                    }
+                    else if (Ui.Get<Control>(dialog, "tileClose").Visible && shown == null)
+                    {
+                        shown = Ui.Text(dialog, "saleResultLbl");
+                        Ui.Key(dialog, Keys.Enter);
+                    }
+                }, () => Ui.Click(form, "saleButton"));
+                Assert.Equal("7", Ui.Text(form, "saleAmountText"));
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void SaleDialogWaitsOnEnterAndShowsThePinPadAndBackendFaults()
+        {
+            // A pin pad that answers, once Enter was pressed, with a frame that holds no JSON.
+            ManualResetEvent running = new ManualResetEvent(false);
+            byte[] broken = Encoding.UTF8.GetBytes("broken");
+            Ui.Settings(BridgeTests.Near, true);
+            string shown = null;
+            BridgeTests.OnSerialPair((input, output) =>
+            {
+                input.ReadByte();
+                running.WaitOne(10000);
+                byte[] reply = DBUtils.prepareTxnData(broken, DBUtils.prepareMsgData(broken, (byte)'s'), 2, true);
+                output.Write(reply, 0, reply.Length);
+                output.Flush();
+            }, () => Ui.Run(() => shown = SaleShown(running)));
+            Assert.Equal(DBConstants.DBErrorCodeMap["E003"], shown);
+
+            // An approved sale that the backend cannot register.
+            Ui.Settings(Ui.Port, true);
+            Ui.WithBackendDown(() => Ui.Run(() => Assert.Equal(DBConstants.DBErrorCodeMap["E005"], SaleShown(new ManualResetEvent(true)))));
         }
 
         [Fact]
