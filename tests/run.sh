@@ -8,7 +8,7 @@ export MONO_REGISTRY_PATH=${MONO_REGISTRY_PATH:-/tmp/talnotia-registry}
 bash stubs/start.sh
 export LD_PRELOAD=$PWD/stubs/PinPad/libptyioctl.so
 rm -f /tmp/talnotia-service.lock
-mono-service --no-daemon -l:/tmp/talnotia-service.lock 002_TalnotiaService/bin/Debug/net48/TalnotiaService.exe > /tmp/talnotia-service.log 2>&1 &
+mono-service --no-daemon -l:/tmp/talnotia-service.lock TalnotiaService/bin/Debug/net48/TalnotiaService.exe > /tmp/talnotia-service.log 2>&1 &
 service=$!
 trap "kill -9 $service 2>/dev/null || true; bash stubs/stop.sh" EXIT
 for i in $(seq 100); do curl -s -d '{}' http://localhost:27028/ > /dev/null && break; sleep 0.1; done
