@@ -183,7 +183,7 @@ namespace Talnotia.Connection.Desktop
             this.saleSaleBtn = new MetroFramework.Controls.MetroTile();
             this.metroLabel3 = new MetroFramework.Controls.MetroLabel();
             this.saleDBRefLbl = new MetroFramework.Controls.MetroLabel();
-            this.saleBDRefTxt = new MetroFramework.Controls.MetroTextBox();
+            this.saleDBRefTxt = new MetroFramework.Controls.MetroTextBox();
             this.metroPanel4 = new MetroFramework.Controls.MetroPanel();
             this.saleResponseTxt = new MetroFramework.Controls.MetroTextBox();
             this.metroLabel1 = new MetroFramework.Controls.MetroLabel();
@@ -2879,7 +2879,7 @@ namespace Talnotia.Connection.Desktop
             this.metroPanel5.Controls.Add(this.saleSaleBtn);
             this.metroPanel5.Controls.Add(this.metroLabel3);
             this.metroPanel5.Controls.Add(this.saleDBRefLbl);
-            this.metroPanel5.Controls.Add(this.saleBDRefTxt);
+            this.metroPanel5.Controls.Add(this.saleDBRefTxt);
             this.metroPanel5.Dock = System.Windows.Forms.DockStyle.Right;
             this.metroPanel5.HorizontalScrollbarBarColor = true;
             this.metroPanel5.HorizontalScrollbarHighlightOnWheel = false;
@@ -3022,35 +3022,35 @@ namespace Talnotia.Connection.Desktop
             this.saleDBRefLbl.TabIndex = 4;
             this.saleDBRefLbl.Text = "Гүйлгээний дугаар";
             // 
-            // saleBDRefTxt
+            // saleDBRefTxt
             // 
             // 
             // 
             // 
-            this.saleBDRefTxt.CustomButton.Image = null;
-            this.saleBDRefTxt.CustomButton.Location = new System.Drawing.Point(255, 1);
-            this.saleBDRefTxt.CustomButton.Name = "";
-            this.saleBDRefTxt.CustomButton.Size = new System.Drawing.Size(21, 21);
-            this.saleBDRefTxt.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
-            this.saleBDRefTxt.CustomButton.TabIndex = 1;
-            this.saleBDRefTxt.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.saleBDRefTxt.CustomButton.UseSelectable = true;
-            this.saleBDRefTxt.CustomButton.Visible = false;
-            this.saleBDRefTxt.FontSize = MetroFramework.MetroTextBoxSize.Medium;
-            this.saleBDRefTxt.Lines = new string[0];
-            this.saleBDRefTxt.Location = new System.Drawing.Point(19, 48);
-            this.saleBDRefTxt.MaxLength = 32767;
-            this.saleBDRefTxt.Name = "saleBDRefTxt";
-            this.saleBDRefTxt.PasswordChar = '\0';
-            this.saleBDRefTxt.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.saleBDRefTxt.SelectedText = "";
-            this.saleBDRefTxt.SelectionLength = 0;
-            this.saleBDRefTxt.SelectionStart = 0;
-            this.saleBDRefTxt.Size = new System.Drawing.Size(277, 23);
-            this.saleBDRefTxt.TabIndex = 1;
-            this.saleBDRefTxt.UseSelectable = true;
-            this.saleBDRefTxt.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
-            this.saleBDRefTxt.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.saleDBRefTxt.CustomButton.Image = null;
+            this.saleDBRefTxt.CustomButton.Location = new System.Drawing.Point(255, 1);
+            this.saleDBRefTxt.CustomButton.Name = "";
+            this.saleDBRefTxt.CustomButton.Size = new System.Drawing.Size(21, 21);
+            this.saleDBRefTxt.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.saleDBRefTxt.CustomButton.TabIndex = 1;
+            this.saleDBRefTxt.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.saleDBRefTxt.CustomButton.UseSelectable = true;
+            this.saleDBRefTxt.CustomButton.Visible = false;
+            this.saleDBRefTxt.FontSize = MetroFramework.MetroTextBoxSize.Medium;
+            this.saleDBRefTxt.Lines = new string[0];
+            this.saleDBRefTxt.Location = new System.Drawing.Point(19, 48);
+            this.saleDBRefTxt.MaxLength = 32767;
+            this.saleDBRefTxt.Name = "saleDBRefTxt";
+            this.saleDBRefTxt.PasswordChar = '\0';
+            this.saleDBRefTxt.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.saleDBRefTxt.SelectedText = "";
+            this.saleDBRefTxt.SelectionLength = 0;
+            this.saleDBRefTxt.SelectionStart = 0;
+            this.saleDBRefTxt.Size = new System.Drawing.Size(277, 23);
+            this.saleDBRefTxt.TabIndex = 1;
+            this.saleDBRefTxt.UseSelectable = true;
+            this.saleDBRefTxt.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
+            this.saleDBRefTxt.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
             // 
             // metroPanel4
             // 
@@ -3384,7 +3384,7 @@ namespace Talnotia.Connection.Desktop
         private MetroFramework.Controls.MetroTile saleSaleBtn;
         private MetroFramework.Controls.MetroLabel metroLabel3;
         private MetroFramework.Controls.MetroLabel saleDBRefLbl;
-        private MetroFramework.Controls.MetroTextBox saleBDRefTxt;
+        private MetroFramework.Controls.MetroTextBox saleDBRefTxt;
         private MetroFramework.Controls.MetroPanel metroPanel4;
         private MetroFramework.Controls.MetroTextBox saleResponseTxt;
         private MetroFramework.Controls.MetroLabel metroLabel1;

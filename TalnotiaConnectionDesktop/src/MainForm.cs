@@ -283,15 +283,15 @@ namespace Talnotia.Connection.Desktop
         private void saleSaleBtn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            string bd_ref_no = this.saleBDRefTxt.Text;
+            string db_ref_no = this.saleDBRefTxt.Text;
             string amount = this.saleAmountTxt.Text;
             string vatpsbilltype = this.saleVatpsBillTypeTxt.Text;
-            if (!string.IsNullOrEmpty(bd_ref_no) && !string.IsNullOrEmpty(amount) && !string.IsNullOrEmpty(vatpsbilltype))
+            if (!string.IsNullOrEmpty(db_ref_no) && !string.IsNullOrEmpty(amount) && !string.IsNullOrEmpty(vatpsbilltype))
             {
                 JObject modelData = null;
                 JObject loyaltyData = null;
 
-                JObject responseJson = JObject.Parse(TalnoTiaTransaction.Sale(amount, bd_ref_no, vatpsbilltype, modelData, loyaltyData, "", true));
+                JObject responseJson = JObject.Parse(TalnoTiaTransaction.Sale(amount, db_ref_no, vatpsbilltype, modelData, loyaltyData, "", true));
                 // Parsing the text of the response value works whether it arrives as a nested
                 // object or as a JSON-encoded string. After the write-back below, the displayed
                 // response is always a nested object.
@@ -323,15 +323,15 @@ namespace Talnotia.Connection.Desktop
                     // The reference number's last digit chooses the confirmation call. References
                     // ending in anything other than 1 or 2 get neither a confirmation nor the
                     // completion below.
-                    if (bd_ref_no.EndsWith("1"))
+                    if (db_ref_no.EndsWith("1"))
                     {
                         TalnoTiaTransaction.SaleConfirm(jsonRes["db_ref_no"].ToString(), jsonRes["trace_no"].ToString(),
-                        bd_ref_no, jsonRes["is_vatps"].ToString(), "", "2400", (JArray)null, false);
+                        db_ref_no, jsonRes["is_vatps"].ToString(), "", "2400", null, false);
                     }
-                    else if (bd_ref_no.EndsWith("2"))
+                    else if (db_ref_no.EndsWith("2"))
                     {
                         TalnoTiaTransaction.SaleConfirm(jsonRes["db_ref_no"].ToString(), jsonRes["trace_no"].ToString(),
-                        jsonRes["is_vatps"].ToString(), vatpsData, (JArray)null, false);
+                        jsonRes["is_vatps"].ToString(), vatpsData, null, false);
                     }
                 }
                 else
@@ -366,7 +366,7 @@ namespace Talnotia.Connection.Desktop
                 // Only the reference number and the amount produce a message. When both are empty,
                 // the amount message wins because it is set last. An empty bill type alone leaves
                 // the label unchanged.
-                if (string.IsNullOrEmpty(bd_ref_no))
+                if (string.IsNullOrEmpty(db_ref_no))
                 {
                     this.metroLabel1.Text = "Гүйлгээний дугаар оруулах шаардлагатай!!.";
                     this.metroLabel1.ForeColor = System.Drawing.Color.Red;
@@ -382,20 +382,20 @@ namespace Talnotia.Connection.Desktop
         private void tileVoid_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            string bd_ref_no = this.voidDBRefTxt.Text;
+            string db_ref_no = this.voidDBRefTxt.Text;
             string trace_no = this.voidTraceNotxt.Text;
             string modelData = null;
 
-            if (!string.IsNullOrEmpty(bd_ref_no) && !string.IsNullOrEmpty(trace_no))
+            if (!string.IsNullOrEmpty(db_ref_no) && !string.IsNullOrEmpty(trace_no))
             {
-                string responseTxt = TalnoTiaTransaction.Void(trace_no, bd_ref_no, modelData, true);
+                string responseTxt = TalnoTiaTransaction.Void(trace_no, db_ref_no, modelData, true);
                 JObject jsonRes = JObject.Parse(JObject.Parse(responseTxt)["response"].ToString());
                 DBFeedback.LantatecLineRegister(jsonRes.ToString());
                 this.voidResponseTxt.Text = responseTxt;
             }
             else
             {
-                if (string.IsNullOrEmpty(bd_ref_no))
+                if (string.IsNullOrEmpty(db_ref_no))
                 {
                     this.voidMsgLabel.Text = "Гүйлгээний дугаар оруулах шаардлагатай!!.";
                     this.voidMsgLabel.ForeColor = System.Drawing.Color.Red;
@@ -505,7 +505,6 @@ namespace Talnotia.Connection.Desktop
         {
             Cursor.Current = Cursors.WaitCursor;
             string responseTxt = TalnoTiaTransaction.SettlementDetail(true);
-            JObject jsonRes = JObject.Parse(responseTxt);
 
             this.settlementResultTxt.Text = responseTxt;
             Cursor.Current = Cursors.Default; 
@@ -521,8 +520,7 @@ namespace Talnotia.Connection.Desktop
             string lottery = this.confirmLotteryTxt.Text;
 
             // No field is checked here; empty texts are passed on as they are.
-            string responseTxt = TalnoTiaTransaction.SaleConfirm(refNo, traceNo, ddtd, ebarimtId, lottery, amount, (JArray)null, true);
-            JObject jsonRes = JObject.Parse(responseTxt);
+            string responseTxt = TalnoTiaTransaction.SaleConfirm(refNo, traceNo, ddtd, ebarimtId, lottery, amount, null, true);
 
             this.confirmResultTxt.Text = responseTxt;
             Cursor.Current = Cursors.Default; 
@@ -689,12 +687,12 @@ namespace Talnotia.Connection.Desktop
             this.saleResultPic.Image = null;
             // Only digits, backspace (code 8) and the point get through. A second point is refused
             // below.
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != (char)'.')
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '.')
             {
                 e.Handled = true;
             }
             MetroTextBox senderTxt = (sender as MetroTextBox);
-            if (e.KeyChar == (char)'.' && senderTxt.Text.Contains("."))
+            if (e.KeyChar == '.' && senderTxt.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -762,9 +760,9 @@ namespace Talnotia.Connection.Desktop
             // position, and further points are dropped. The limit is two decimals: with "12.3", 2
             // + 2 >= 4 passes and "12.34" results. With "12.34", 4 >= 5 fails and the key is
             // ignored.
-            if (nowTxt.Contains((char)'.'))
+            if (nowTxt.Contains('.'))
             {
-                if(!(num.Contains((char)'.')) && nowTxt.IndexOf(".") + 2 >= nowTxt.Length)
+                if(!(num.Contains('.')) && nowTxt.IndexOf(".") + 2 >= nowTxt.Length)
                 {
                     this.saleAmountText.Text = nowTxt + num;
                 }
@@ -931,19 +929,18 @@ namespace Talnotia.Connection.Desktop
             }
             string portname = this.pingComboBox.SelectedItem.ToString();
 
-            int terminalType = 2;
             JObject pingRes = new JObject();
             bool isErrorCase = false;
             byte[] appData = DBUtils.PreparePingAppData();
-            byte[] msgData = DBUtils.prepareMsgData(appData, (byte)112);
-            byte[] cmdData = DBUtils.prepareTxnData(appData, msgData, terminalType, false);
+            byte[] msgData = DBUtils.prepareMsgData(appData, DBConstants.MSG_PING);
+            byte[] cmdData = DBUtils.prepareTxnData(appData, msgData, DBConstants.TERMINAL_TYPE, false);
             // The label is set green before sending, so the error path must recolor it red.
             this.pingLbl.ForeColor = System.Drawing.Color.Green;
             try
             {
                 // Only DBTransactionException is caught here; any other exception leaves the
                 // handler.
-                pingRes = DBUtils.SendCmdToTerminal(cmdData, portname, true, (SerialPort)null, 0);
+                pingRes = DBUtils.SendCmdToTerminal(cmdData, portname, true, null, 0);
             }
             catch(DBTransactionException ex)
             {
@@ -1043,9 +1040,9 @@ namespace Talnotia.Connection.Desktop
         }
 
         /// <summary>
-        /// Захиалагдсан хөндлөн утгыг цэвэрлэнэ.
+        /// Clean up any resources being used.
         /// </summary>
-        /// <param name="disposing">гарагаас хуримтлагдсан хэсэг дээр цэвэрлэнэ.</param>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             // components is null when the designer created no components that need disposing.

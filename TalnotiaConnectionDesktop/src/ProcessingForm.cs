@@ -45,7 +45,7 @@ namespace Talnotia.Connection.Desktop
         private void BgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             string timestamp = DBUtils.getTimestamp();
-            string posNo = "1";
+            string vatpsBillType = "1";
 
             JObject amount = new JObject(
                 new JProperty("amount", _amount),
@@ -53,10 +53,10 @@ namespace Talnotia.Connection.Desktop
                 new JProperty("cashAmount", "0")
             );
 
-            JObject address = null;
+            JObject loyaltyData = null;
             // Only the non-cash amount is sent: the whole amount goes as nonCashAmount and
             // cashAmount is "0".
-            string jsonString = Bridge.Service.TalnoTiaTransaction.Sale(_amount, timestamp, posNo, amount, address, "", false);
+            string jsonString = TalnoTiaTransaction.Sale(_amount, timestamp, vatpsBillType, amount, loyaltyData, "", false);
 
             jsonRes = JObject.Parse(jsonString);
             JObject data = JObject.Parse(jsonRes["response"].ToString());

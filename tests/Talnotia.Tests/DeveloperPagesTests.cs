@@ -42,7 +42,7 @@ namespace Talnotia.Tests
                 Ui.Click(form, "saleSaleBtn");
                 Assert.Equal("Гүйлгээний дугаар оруулах шаардлагатай!!.", Ui.Text(form, "metroLabel1"));
 
-                Ui.Type(form, "saleBDRefTxt", "V" + stamp + "2");
+                Ui.Type(form, "saleDBRefTxt", "V" + stamp + "2");
                 Ui.Type(form, "saleVatpsBillTypeTxt", "1");
                 Ui.Click(form, "saleSaleBtn");
                 JObject sale = Result(form, "saleResponseTxt");
@@ -52,7 +52,7 @@ namespace Talnotia.Tests
                 JObject detail = JObject.Parse(TalnoTiaTransaction.SettlementDetail(false));
                 Assert.Contains(detail["response"]["transactions"], t => t["trace_no"].ToString() == sale["response"]["trace_no"].ToString() && (bool)t["confirmed"]);
 
-                Ui.Type(form, "saleBDRefTxt", "C" + stamp);
+                Ui.Type(form, "saleDBRefTxt", "C" + stamp);
                 Ui.Type(form, "saleVatpsBillTypeTxt", "0");
                 Ui.Click(form, "saleSaleBtn");
                 Assert.Contains(Ui.Held("lines"), l => l["db_ref_no"].ToString() == "C" + stamp && l["completed"] != null && l["ddtd"].ToString() == "DDTD MAIN_FORM");
