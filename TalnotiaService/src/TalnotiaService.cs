@@ -45,10 +45,10 @@ namespace TalnotiaService
                 response.ContentType = "application/json; charset=utf-8";
                 response.ContentEncoding = Encoding.UTF8;
 
-                JObject responsParse = JObject.Parse(responseString);
-                JObject responseValJson = JObject.Parse(responsParse["response"].ToString());
+                JObject responseParse = JObject.Parse(responseString);
+                JObject responseValJson = JObject.Parse(responseParse["response"].ToString());
 
-                if((bool)responsParse["status"]){
+                if((bool)responseParse["status"]){
                     if(dtbLineRegister){
                         DBFeedback.DtbLineRegister(responseValJson.ToString());
                     }    
@@ -57,15 +57,15 @@ namespace TalnotiaService
                 if (responseValJson.Property("_id") != null)
                 {
                     responseValJson.Property("_id").Remove();
-                    responsParse["response"] = responseValJson;
+                    responseParse["response"] = responseValJson;
                 }
                 if (responseValJson.Property("reader_id") != null)
                 {
                     responseValJson.Property("reader_id").Remove();
-                    responsParse["response"] = responseValJson;
+                    responseParse["response"] = responseValJson;
                 }
 
-                byte[] buffer = Encoding.UTF8.GetBytes(responsParse.ToString());
+                byte[] buffer = Encoding.UTF8.GetBytes(responseParse.ToString());
                 response.ContentLength64 = buffer.Length;
                 output.Write(buffer, 0, buffer.Length);
                 output.Close();
@@ -124,8 +124,7 @@ namespace TalnotiaService
 				return false;
 			}
 
-            var is_vatps = saleParams.vatps_bill_type;
-            if (is_vatps != "1" && is_vatps != "3") {
+            if (saleParams.vatps_bill_type != "1" && saleParams.vatps_bill_type != "3") {
                 ValueErrorResponse("vatps_bill_type", response);
                 return false; 
             }
@@ -342,7 +341,7 @@ namespace TalnotiaService
                                 }
                                 else
                                 {
-                                    responseString = TalnoTiaTransaction.Sale(saleParamsData.amount.ToString(), saleParamsData.db_ref_no.ToString(), saleParamsData.vatps_bill_type.ToString(), false);
+                                    responseString = TalnoTiaTransaction.Sale(saleParamsData.amount, saleParamsData.db_ref_no, saleParamsData.vatps_bill_type, false);
                                     ReturnResponse(response, responseString, true); 
                                 }
                                 break;
@@ -371,8 +370,8 @@ namespace TalnotiaService
                                     if(saleConfirmParamsData.vatps_data != null && saleConfirmParamsData.vatps_data.GetType() == typeof(List<Talnotia.Bridge.Service.JsonDataStructure.JsonVatpsData>))
                                     {
                                         responseString = TalnoTiaTransaction.SaleConfirm(
-                                            saleConfirmParamsData.db_ref_no.ToString(),
-                                            saleConfirmParamsData.trace_no.ToString(),
+                                            saleConfirmParamsData.db_ref_no,
+                                            saleConfirmParamsData.trace_no,
 											saleConfirmParamsData.is_vatps,
                                             saleConfirmParamsData.vatps_data
                                         );
@@ -381,8 +380,8 @@ namespace TalnotiaService
                                     else
                                     {
                                         responseString = TalnoTiaTransaction.SaleConfirm(
-                                            saleConfirmParamsData.db_ref_no.ToString(),
-                                            saleConfirmParamsData.trace_no.ToString(),
+                                            saleConfirmParamsData.db_ref_no,
+                                            saleConfirmParamsData.trace_no,
                                             saleConfirmParamsData.ddtd,
 											saleConfirmParamsData.is_vatps,
                                             saleConfirmParamsData.vatps_lottery,
@@ -444,7 +443,7 @@ namespace TalnotiaService
                                     continue;
                                 }
 
-                                responseString = TalnoTiaTransaction.Void(voidParamsData.trace_no.ToString(), voidParamsData.db_ref_no.ToString());
+                                responseString = TalnoTiaTransaction.Void(voidParamsData.trace_no, voidParamsData.db_ref_no);
                                 ReturnResponse(response, responseString, true);
                                 break;
                             case "doSettlement":
@@ -466,7 +465,7 @@ namespace TalnotiaService
                                 else
                                 {
                                     responseString = TalnoTiaTransaction.Settlement(
-                                        settlementParamsData.db_ref_no.ToString(),
+                                        settlementParamsData.db_ref_no,
                                         settlementParamsData.sale_count,
                                         settlementParamsData.sale_total,
                                         settlementParamsData.void_count,
