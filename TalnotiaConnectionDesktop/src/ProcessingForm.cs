@@ -193,13 +193,16 @@ namespace Talnotia.Connection.Desktop
         }
 
         /// <summary>
-        /// Once the sale has done, Enter does what the close tile does, so a successful sale returns OK.
+        /// Once the sale has done, Enter does what the close tile does, so a successful sale returns OK. The key
+        /// stops here: Mono hands a key that is not handled on to the main form, whose Enter on the sale page runs
+        /// the sale button again and clears the receipt.
         /// </summary>
         private void ProcessingForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && tileClose.Visible)
             {
                 this.tileClose_Click(sender, e);
+                e.Handled = true;
             }
 
         }

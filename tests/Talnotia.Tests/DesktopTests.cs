@@ -244,15 +244,18 @@ namespace Talnotia.Tests
             {
                 using (MainForm form = Open())
                 {
+                    bool handled = false;
                     Ui.Click(form, "sevenTile");
                     Ui.OnDialog(dialog =>
                     {
                         if (Ui.Get<Control>(dialog, "tileClose").Visible && dialog.DialogResult == DialogResult.None)
                         {
-                            Ui.Key(dialog, Keys.Enter);
+                            handled = Ui.Key(dialog, Keys.Enter);
                         }
                     }, () => Ui.Click(form, "saleButton"));
                     Assert.NotNull(Ui.Get<PictureBox>(form, "saleResultPic").Image);
+                    // Else the main form's Enter runs the sale page again, which clears the receipt.
+                    Assert.True(handled);
                 }
             });
         }

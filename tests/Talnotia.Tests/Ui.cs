@@ -91,9 +91,14 @@ namespace Talnotia.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(form, name), new object[] { EventArgs.Empty });
         }
 
-        public static void Key(Form form, Keys keys)
+        /// <summary>
+        /// Gives whether the form handled the key; Mono hands one that it did not on to the form's owner.
+        /// </summary>
+        public static bool Key(Form form, Keys keys)
         {
-            typeof(Form).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(keys) });
+            KeyEventArgs args = new KeyEventArgs(keys);
+            typeof(Form).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { args });
+            return args.Handled;
         }
 
         /// <summary>
