@@ -176,7 +176,7 @@ namespace Talnotia.Connection.Desktop
             this.pageSale = new MetroFramework.Controls.MetroTabPage();
             this.metroPanel5 = new MetroFramework.Controls.MetroPanel();
             this.prodEchoTile = new MetroFramework.Controls.MetroTile();
-            this.saleVatpsBillTypeLbla = new MetroFramework.Controls.MetroLabel();
+            this.saleVatpsBillTypeLbl = new MetroFramework.Controls.MetroLabel();
             this.saleVatpsBillTypeTxt = new MetroFramework.Controls.MetroTextBox();
             this.saleAmountLbl = new MetroFramework.Controls.MetroLabel();
             this.saleAmountTxt = new MetroFramework.Controls.MetroTextBox();
@@ -2872,7 +2872,7 @@ namespace Talnotia.Connection.Desktop
             // metroPanel5
             // 
             this.metroPanel5.Controls.Add(this.prodEchoTile);
-            this.metroPanel5.Controls.Add(this.saleVatpsBillTypeLbla);
+            this.metroPanel5.Controls.Add(this.saleVatpsBillTypeLbl);
             this.metroPanel5.Controls.Add(this.saleVatpsBillTypeTxt);
             this.metroPanel5.Controls.Add(this.saleAmountLbl);
             this.metroPanel5.Controls.Add(this.saleAmountTxt);
@@ -2908,14 +2908,14 @@ namespace Talnotia.Connection.Desktop
             this.prodEchoTile.UseStyleColors = true;
             this.prodEchoTile.Click += new System.EventHandler(this.prodEchoTile_Click);
             // 
-            // saleVatpsBillTypeLbla
+            // saleVatpsBillTypeLbl
             // 
-            this.saleVatpsBillTypeLbla.AutoSize = true;
-            this.saleVatpsBillTypeLbla.Location = new System.Drawing.Point(21, 120);
-            this.saleVatpsBillTypeLbla.Name = "saleVatpsBillTypeLbla";
-            this.saleVatpsBillTypeLbla.Size = new System.Drawing.Size(111, 19);
-            this.saleVatpsBillTypeLbla.TabIndex = 11;
-            this.saleVatpsBillTypeLbla.Text = "Баримтын төрөл";
+            this.saleVatpsBillTypeLbl.AutoSize = true;
+            this.saleVatpsBillTypeLbl.Location = new System.Drawing.Point(21, 120);
+            this.saleVatpsBillTypeLbl.Name = "saleVatpsBillTypeLbl";
+            this.saleVatpsBillTypeLbl.Size = new System.Drawing.Size(111, 19);
+            this.saleVatpsBillTypeLbl.TabIndex = 11;
+            this.saleVatpsBillTypeLbl.Text = "Баримтын төрөл";
             // 
             // saleVatpsBillTypeTxt
             // 
@@ -3377,7 +3377,7 @@ namespace Talnotia.Connection.Desktop
         private MetroFramework.Controls.MetroTabPage pageSale;
         private MetroFramework.Controls.MetroPanel metroPanel5;
         private MetroFramework.Controls.MetroTile prodEchoTile;
-        private MetroFramework.Controls.MetroLabel saleVatpsBillTypeLbla;
+        private MetroFramework.Controls.MetroLabel saleVatpsBillTypeLbl;
         private MetroFramework.Controls.MetroTextBox saleVatpsBillTypeTxt;
         private MetroFramework.Controls.MetroLabel saleAmountLbl;
         private MetroFramework.Controls.MetroTextBox saleAmountTxt;
